@@ -1,0 +1,17 @@
+using UnityEngine;
+using GoogleMobileAds.Api;
+
+/// <summary>
+/// Shows the top banner from the start of the scene. Moves hides it at an ending.
+/// </summary>
+public class AdmobHeader : MonoBehaviour
+{
+    public string adUnitId;
+    public static BannerView bannerView;
+
+    void Start()
+    {
+        bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Top);
+        bannerView.Show();
+    }
+}
