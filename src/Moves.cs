@@ -496,7 +496,7 @@ public class Moves : MonoBehaviour
         if (SingletonMonoBehaviour<FlagManager>.Instance.flags[16] == true && SingletonMonoBehaviour<FlagManager>.Instance.flags[83] == true)
         {
             SingletonMonoBehaviour<AudioManager>.Instance.PlaySE(9);
-            ITEM8_2();
+            ITEM6_2();
         }
     }
 

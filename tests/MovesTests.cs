@@ -146,6 +146,11 @@ public class JobTests : RoomTest
         Assert.Equal(new[] { "sound 21" }, Printed());
         Assert.False(moves.Waku1.activeSelf);
         Assert.Equal(-165000, Rooms);
+        flags[16] = true;
+        flags[83] = true;
+        moves.Item6use1no13();
+        Assert.Equal(new[] { "sound 9" }, Printed());
+        Assert.Equal(40000, Items);
     }
 
     [Fact]
